@@ -1,0 +1,36 @@
+namespace FastBuf {
+/// <summary>
+/// Request with no payload beyond the session header.
+/// </summary>
+public class C2S_AgreeAllFriend : IExtensible, ps.ISendCommandable {
+
+	public Session sessionInfo = new Session();
+
+
+	public C2S_AgreeAllFriend() {
+
+	}
+
+
+	public void Serialize(ps.BufferWriter buffer) {
+
+		this.sessionInfo.Serialize(buffer);
+
+	}
+
+
+	public void Deserialize(ps.BufferReader buffer) {
+
+		this.sessionInfo.Deserialize(buffer);
+
+	}
+
+
+	/// <summary>
+	/// Stores the given session by reference.
+	/// </summary>
+	public void SetSessionInfo(Session session) {
+		this.sessionInfo = session;
+	}
+}
+}

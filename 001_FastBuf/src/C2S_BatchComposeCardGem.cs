@@ -1,0 +1,40 @@
+namespace FastBuf {
+/// <summary>
+/// Session followed by a single Int32 item entry.
+/// </summary>
+public class C2S_BatchComposeCardGem : IExtensible, ps.ISendCommandable {
+
+	public Session sessionInfo = new Session();
+
+	public int itemEntry;
+
+	public C2S_BatchComposeCardGem() {
+
+	}
+
+
+	/// <summary>
+	/// The 4-byte entry comes right after the session; the reader expects the same layout.
+	/// </summary>
+	public void Serialize(ps.BufferWriter buffer) {
+
+		this.sessionInfo.Serialize(buffer);
+
+		buffer.WriteInt32(this.itemEntry);
+	}
+
+
+	public void Deserialize(ps.BufferReader buffer) {
+
+		this.sessionInfo.Deserialize(buffer);
+
+		this.itemEntry = buffer.ReadInt32();
+
+	}
+
+
+	public void SetSessionInfo(Session session) {
+		this.sessionInfo = session;
+	}
+}
+}

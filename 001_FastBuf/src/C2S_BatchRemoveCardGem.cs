@@ -1,0 +1,40 @@
+namespace FastBuf {
+/// <summary>
+/// Session followed by a single Int64 card id.
+/// </summary>
+public class C2S_BatchRemoveCardGem : IExtensible, ps.ISendCommandable {
+
+	public Session sessionInfo = new Session();
+
+	public long card_id;
+
+	public C2S_BatchRemoveCardGem() {
+
+	}
+
+
+	/// <summary>
+	/// The card id is written as 8 bytes after the session, matching Deserialize.
+	/// </summary>
+	public void Serialize(ps.BufferWriter buffer) {
+
+		this.sessionInfo.Serialize(buffer);
+
+		buffer.WriteInt64(this.card_id);
+	}
+
+
+	public void Deserialize(ps.BufferReader buffer) {
+
+		this.sessionInfo.Deserialize(buffer);
+
+		this.card_id = buffer.ReadInt64();
+
+	}
+
+
+	public void SetSessionInfo(Session session) {
+		this.sessionInfo = session;
+	}
+}
+}

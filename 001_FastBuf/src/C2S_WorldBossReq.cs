@@ -1,0 +1,33 @@
+using FastBuf;
+
+namespace FastBuf
+{
+    /// <summary>
+    /// Layout: session, then a 32-bit entry.
+    /// </summary>
+    public class C2S_WorldBossReq : IExtensible, ISendCommandable
+    {
+        public Session sessionInfo = new Session();
+        public int entry;
+
+        public C2S_WorldBossReq()
+        {
+        }
+
+        public void Serialize(BufferWriter buffer)
+        {
+            sessionInfo.Serialize(buffer);
+            buffer.WriteInt32(entry);
+        }
+        public void Deserialize(BufferReader buffer)
+        {
+            sessionInfo.Deserialize(buffer);
+            entry = buffer.ReadInt32();
+        }
+
+        public void SetSessionInfo(Session session)
+        {
+            sessionInfo = session;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace FastBuf
+{
+public class C2S_SynchronizeTime:IExtensible, ISendCommandable
+{
+    /// <summary>
+    /// Only the session is sent; the body holds no client timestamp.
+    /// </summary>
+    public Session sessionInfo = new Session();
+    public void Serialize(BufferWriter buffer)
+    {
+        sessionInfo.Serialize(buffer);
+    }
+
+    public void Deserialize(BufferReader buffer)
+    {
+        sessionInfo.Deserialize(buffer);
+    }
+    
+    public void SetSessionInfo(Session session)
+    {
+        sessionInfo = session;
+    }
+}
+
+}

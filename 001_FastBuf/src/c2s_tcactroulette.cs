@@ -1,0 +1,30 @@
+using System;
+
+namespace FastBuf
+{
+public class C2S_TcActRoulette:IExtensible, ISendCommandable
+{
+    public Session sessionInfo = new Session();
+    /// <summary>
+    /// The same layout as C2S_TcActBuyFund: the session, then one Int32 entry.
+    /// </summary>
+    public Int32 activity_entry;
+    public void Serialize(BufferWriter buffer)
+    {
+        sessionInfo.Serialize(buffer);
+        buffer.WriteInt32(activity_entry);
+    }
+
+    public void Deserialize(BufferReader buffer)
+    {
+        sessionInfo.Deserialize(buffer);
+        activity_entry = buffer.ReadInt32();
+    }
+    
+    public void SetSessionInfo(Session session)
+    {
+        sessionInfo = session;
+    }
+}
+
+}

@@ -2,7 +2,7 @@ namespace FastBuf {
 /// <summary>
 /// 接受所有多余联络书
 /// </summary>
-public class C2S_AcceptAllFriendPhyForce : IExtensible, ps.ISendCommandable {
+public class C2S_AcceptAllFriendPhyForce : IExtensible, ISendCommandable {
 
 	/// <summary>
 	/// Holds only the session, so the whole body is the session header.
@@ -15,14 +15,14 @@ public class C2S_AcceptAllFriendPhyForce : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 namespace FastBuf {
-public class C2S_ArenaLadderCombatEnd : IExtensible, ps.ISendCommandable {
+public class C2S_ArenaLadderCombatEnd : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -33,7 +33,7 @@ public class C2S_ArenaLadderCombatEnd : IExtensible, ps.ISendCommandable {
 	/// Write order is session, battle data, target id, type, order, then the two lists; Deserialize
 	/// must read in exactly this order.
 	/// </summary>
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
@@ -50,7 +50,7 @@ public class C2S_ArenaLadderCombatEnd : IExtensible, ps.ISendCommandable {
 		// expects at most 6.
 		buffer.WriteInt16((short)this.attackerCardDmgList.Count);
 		// Debug check only; a longer list is still written.
-		ps.Helpers.DebugAssert(this.attackerCardDmgList.Count <= 6);
+		Helpers.DebugAssert(this.attackerCardDmgList.Count <= 6);
 			for(int i = 0; i < this.attackerCardDmgList.Count; ++i) {
 				buffer.WriteInt32(this.attackerCardDmgList[i]);
 		}
@@ -60,7 +60,7 @@ public class C2S_ArenaLadderCombatEnd : IExtensible, ps.ISendCommandable {
 		{
 		// Same 16-bit count prefix as the attacker list, followed by one Int32 per card.
 		buffer.WriteInt16((short)this.defenderCardDmgList.Count);
-		ps.Helpers.DebugAssert(this.defenderCardDmgList.Count <= 6);
+		Helpers.DebugAssert(this.defenderCardDmgList.Count <= 6);
 			for(int i = 0; i < this.defenderCardDmgList.Count; ++i) {
 				buffer.WriteInt32(this.defenderCardDmgList[i]);
 		}
@@ -69,7 +69,7 @@ public class C2S_ArenaLadderCombatEnd : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

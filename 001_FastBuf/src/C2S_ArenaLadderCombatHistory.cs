@@ -2,7 +2,7 @@ namespace FastBuf {
 /// <summary>
 /// Request with only the session header as payload.
 /// </summary>
-public class C2S_ArenaLadderCombatHistory : IExtensible, ps.ISendCommandable {
+public class C2S_ArenaLadderCombatHistory : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -12,14 +12,14 @@ public class C2S_ArenaLadderCombatHistory : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

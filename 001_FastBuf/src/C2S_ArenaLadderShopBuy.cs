@@ -2,7 +2,7 @@ namespace FastBuf {
 /// <summary>
 /// Body is the session followed by the purchase info, in that order.
 /// </summary>
-public class C2S_ArenaLadderShopBuy : IExtensible, ps.ISendCommandable {
+public class C2S_ArenaLadderShopBuy : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -18,7 +18,7 @@ public class C2S_ArenaLadderShopBuy : IExtensible, ps.ISendCommandable {
 	/// <summary>
 	/// Purchase info must follow the session; the reader consumes them in the same sequence.
 	/// </summary>
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
@@ -27,7 +27,7 @@ public class C2S_ArenaLadderShopBuy : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

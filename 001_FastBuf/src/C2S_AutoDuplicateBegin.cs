@@ -5,7 +5,7 @@ namespace FastBuf {
 /// <summary>
 /// Field order on the wire differs from declaration order: start_time sits between the two lists.
 /// </summary>
-public class C2S_AutoDuplicateBegin : IExtensible, ps.ISendCommandable {
+public class C2S_AutoDuplicateBegin : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -26,7 +26,7 @@ public class C2S_AutoDuplicateBegin : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
@@ -37,7 +37,7 @@ public class C2S_AutoDuplicateBegin : IExtensible, ps.ISendCommandable {
 		{
 		// 16-bit count prefix followed by one Int64 per entry; the assert expects at most 6.
 		buffer.WriteInt16((short)this.cardPosList.Count);
-		ps.Helpers.DebugAssert(this.cardPosList.Count <= 6);
+		Helpers.DebugAssert(this.cardPosList.Count <= 6);
 			for(int i = 0; i < this.cardPosList.Count; ++i) {
 				buffer.WriteInt64(this.cardPosList[i]);
 		}
@@ -50,7 +50,7 @@ public class C2S_AutoDuplicateBegin : IExtensible, ps.ISendCommandable {
 		{
 		// Up to 80 strings are expected, each written by WriteString after this count.
 		buffer.WriteInt16((short)this.battleData.Count);
-		ps.Helpers.DebugAssert(this.battleData.Count <= 80);
+		Helpers.DebugAssert(this.battleData.Count <= 80);
 			for(int i = 0; i < this.battleData.Count; ++i) {
 				buffer.WriteString(this.battleData[i]);
 		}
@@ -59,7 +59,7 @@ public class C2S_AutoDuplicateBegin : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

@@ -2,7 +2,7 @@ namespace FastBuf {
 /// <summary>
 /// Body is the session followed by one battle result block.
 /// </summary>
-public class C2S_AutoDuplicateEnd : IExtensible, ps.ISendCommandable {
+public class C2S_AutoDuplicateEnd : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -18,7 +18,7 @@ public class C2S_AutoDuplicateEnd : IExtensible, ps.ISendCommandable {
 	/// <summary>
 	/// The battle block must follow the session; Deserialize reads it back in this order.
 	/// </summary>
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
@@ -27,7 +27,7 @@ public class C2S_AutoDuplicateEnd : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

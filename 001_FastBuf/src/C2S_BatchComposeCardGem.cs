@@ -2,7 +2,7 @@ namespace FastBuf {
 /// <summary>
 /// Session followed by a single Int32 item entry.
 /// </summary>
-public class C2S_BatchComposeCardGem : IExtensible, ps.ISendCommandable {
+public class C2S_BatchComposeCardGem : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -16,7 +16,7 @@ public class C2S_BatchComposeCardGem : IExtensible, ps.ISendCommandable {
 	/// <summary>
 	/// The 4-byte entry comes right after the session; the reader expects the same layout.
 	/// </summary>
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
@@ -24,7 +24,7 @@ public class C2S_BatchComposeCardGem : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

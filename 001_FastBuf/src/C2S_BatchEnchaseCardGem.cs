@@ -2,7 +2,7 @@ namespace FastBuf {
 /// <summary>
 /// Session followed by a single Int64 card id.
 /// </summary>
-public class C2S_BatchEnchaseCardGem : IExtensible, ps.ISendCommandable {
+public class C2S_BatchEnchaseCardGem : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -16,7 +16,7 @@ public class C2S_BatchEnchaseCardGem : IExtensible, ps.ISendCommandable {
 	/// <summary>
 	/// The 8-byte card id follows the session; reading it back as Int32 would misalign the stream.
 	/// </summary>
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
@@ -24,7 +24,7 @@ public class C2S_BatchEnchaseCardGem : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

@@ -2,7 +2,7 @@ namespace FastBuf {
 /// <summary>
 /// Session followed by a single Int64 card id.
 /// </summary>
-public class C2S_BatchRemoveCardGem : IExtensible, ps.ISendCommandable {
+public class C2S_BatchRemoveCardGem : IExtensible, ISendCommandable {
 
 	public Session sessionInfo = new Session();
 
@@ -16,7 +16,7 @@ public class C2S_BatchRemoveCardGem : IExtensible, ps.ISendCommandable {
 	/// <summary>
 	/// The card id is written as 8 bytes after the session, matching Deserialize.
 	/// </summary>
-	public void Serialize(ps.BufferWriter buffer) {
+	public void Serialize(BufferWriter buffer) {
 
 		this.sessionInfo.Serialize(buffer);
 
@@ -24,7 +24,7 @@ public class C2S_BatchRemoveCardGem : IExtensible, ps.ISendCommandable {
 	}
 
 
-	public void Deserialize(ps.BufferReader buffer) {
+	public void Deserialize(BufferReader buffer) {
 
 		this.sessionInfo.Deserialize(buffer);
 

@@ -1,8 +1,5 @@
 namespace FastBuf
 {
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Same layout as the quick end request: session, then a 32-bit entry; only the message type

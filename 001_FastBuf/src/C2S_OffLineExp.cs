@@ -1,8 +1,5 @@
 namespace FastBuf
 {
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Session-only request, so the serialized body equals the session's bytes and nothing more.

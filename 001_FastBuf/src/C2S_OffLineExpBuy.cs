@@ -1,8 +1,5 @@
 namespace FastBuf
 {
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Two 32-bit costs follow the session, gold first and then stone, with no length prefix or

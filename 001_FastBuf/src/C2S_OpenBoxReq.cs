@@ -1,8 +1,5 @@
 namespace FastBuf
 {
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Session-only request; no box identifier is sent, so the session alone has to be enough.

@@ -1,9 +1,6 @@
 namespace FastBuf
 {
   using System.Collections.Generic;
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Card list goes on the wire as a 16-bit count and then each 64-bit value, followed by start

@@ -1,9 +1,6 @@
 namespace FastBuf
 {
   using System.Collections.Generic;
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Lock positions go on the wire as a 16-bit count and then one bool per position; a list of at

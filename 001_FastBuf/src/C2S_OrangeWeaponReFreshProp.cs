@@ -1,9 +1,6 @@
 namespace FastBuf
 {
   using System.Collections.Generic;
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Layout is weapon id, a counted bool list of lock positions (three expected), then auto flag,

@@ -1,8 +1,5 @@
 namespace FastBuf
 {
-  using FastBufCore;
-  using Misatec;
-  using Misatec.Util;
 
   /// <summary>
   /// Session followed by a 32-bit number of purchases.

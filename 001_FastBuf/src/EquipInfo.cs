@@ -1,7 +1,5 @@
 using System;
 using FastBuf;
-using pk;
-using BufferVCS;
 
 namespace FastBuf {
     //装备的信息

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FastBuf;
-using pk;
-using BufferVCS;
 
 namespace FastBuf {
     // 通用结算奖励信息

@@ -2,8 +2,6 @@ namespace FastBuf
 {
   using System;
   using System.Collections.Generic;
-  using BufferWriter = FastBuf.BufferWriter;
-  using BufferReader = FastBuf.BufferReader;
 
 /// <summary>
 /// Expedition map state. Serialize and Deserialize walk the fields in the same order, so adding,

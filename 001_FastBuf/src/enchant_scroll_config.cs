@@ -1,7 +1,5 @@
 using System;
 using FastBuf;
-using pk;
-using PocketFramework;
 
 namespace FastBuf
 {

@@ -1,8 +1,5 @@
 using System;
 using FastBuf;
-using pk;
-using PocketFramework;
-using BufferVCS;
 
 namespace FastBuf {
     public class epic_weapon_robot_config : ConfigExtensible

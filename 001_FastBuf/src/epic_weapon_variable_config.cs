@@ -1,9 +1,6 @@
 using System;
 
 using FastBuf;
-using pk;
-using PocketFramework;
-using BufferVCS;
 
 namespace FastBuf
 {

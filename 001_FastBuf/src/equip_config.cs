@@ -1,8 +1,5 @@
 using System;
 using FastBuf;
-using pk;
-using PocketFramework;
-using BufferVCS;
 
 namespace FastBuf {
     /// <summary>

@@ -1,8 +1,5 @@
 using System;
 using FastBuf;
-using pk;
-using PocketFramework;
-using BufferVCS;
 
 namespace FastBuf {
     // 错误码表中的数据结构

@@ -5,8 +5,8 @@ public static class PlatformTestData
 {
 	public static void Add300Sparta(List<Friend> testFriend)
 	{
-		// Starts at 1 and stops before 300, so 299 friends are added, numbered 001 to 299.
-		for (int i = 1; i < 300; i++)
+		// Starts at 1 and runs through 300, so 300 friends are added, numbered 001 to 300.
+		for (int i = 1; i <= 300; i++)
 		{
 			string number = i.ToString("000");
 			// Appends without clearing, so calling twice adds duplicate ids; the path uses

@@ -1,4 +1,4 @@
-namespace TelneNex
+namespace FastBuf
 {
 	public class NewSkillLifeFriendReward:IExtensible
 	{
@@ -53,7 +53,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class open_box_config:ConfigExtensible
 	{
@@ -141,7 +141,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class orange_duplicate_config:ConfigExtensible
 	{
@@ -176,7 +176,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class orange_epicweapon_config:ConfigExtensible
 	{
@@ -204,7 +204,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class orange_quest_config:ConfigExtensible
 	{
@@ -250,7 +250,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class orange_suit_config:ConfigExtensible
 	{
@@ -331,7 +331,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class OrangeWeaponPropInfo:IExtensible
 	{
@@ -405,7 +405,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class ore_config:ConfigExtensible
 	{
@@ -461,7 +461,7 @@ namespace TelneNex
 		}
 	}
 }
-namespace TelneNex
+namespace FastBuf
 {
 	public class outland_buffer_config:ConfigExtensible
 	{

@@ -116,6 +116,23 @@ public class WireTests
 		Assert.Throws<EndOfStreamException>(() => new BufferReader(cut.DataBuffer, cut.Length).ReadString());
 	}
 
+	[Fact]
+	public void EveryReplyCodeCarriesItsEventName()
+	{
+		PlayMakerNetWork_Event login = typeof(OpcodeType).GetField("S2C_LOGIN").GetCustomAttributes(typeof(PlayMakerNetWork_Event), false)[0] as PlayMakerNetWork_Event;
+		Assert.Equal("NET/LOGIN/S2C_LOGIN", login.Value);
+		foreach (System.Reflection.FieldInfo member in typeof(OpcodeType).GetFields())
+		{
+			if (member.Name.StartsWith("S2C_"))
+			{
+				object[] events = member.GetCustomAttributes(typeof(PlayMakerNetWork_Event), false);
+				Assert.True(events.Length == 1, member.Name);
+				string value = ((PlayMakerNetWork_Event)events[0]).Value;
+				Assert.Equal(member.Name, value.Substring(value.LastIndexOf('/') + 1));
+			}
+		}
+	}
+
 	private static byte[] Bytes(BufferWriter writer)
 	{
 		return writer.DataBuffer.Take(writer.Length).ToArray();

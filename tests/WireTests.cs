@@ -63,13 +63,15 @@ public class WireTests
 		request.Serialize(requestBytes);
 		Assert.Equal(Bytes(sessionBytes), Bytes(requestBytes).Take(sessionBytes.Length));
 
-		BufferWriter loginBytes = new BufferWriter();
-		new C2S_Login().Serialize(loginBytes);
-		BufferWriter registerBytes = new BufferWriter();
-		new C2S_Register().Serialize(registerBytes);
-		Assert.Equal(0L, new BufferReader(loginBytes.DataBuffer, loginBytes.Length).ReadInt64());
-		Assert.False(Bytes(loginBytes).Take(sessionBytes.Length).SequenceEqual(Bytes(sessionBytes)));
-		Assert.False(Bytes(registerBytes).Take(sessionBytes.Length).SequenceEqual(Bytes(sessionBytes)));
+		foreach (ISendCommandable unsessioned in new ISendCommandable[] { new C2S_Login(), new C2S_Register() })
+		{
+			BufferWriter without = new BufferWriter();
+			((IExtensible)unsessioned).Serialize(without);
+			unsessioned.SetSessionInfo(session);
+			BufferWriter with = new BufferWriter();
+			((IExtensible)unsessioned).Serialize(with);
+			Assert.Equal(Bytes(without), Bytes(with));
+		}
 	}
 
 	[Fact]

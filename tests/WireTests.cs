@@ -86,6 +86,7 @@ public class WireTests
 
 		CircleBuffer received = new CircleBuffer();
 		byte[] all = Bytes(bytes);
+		Assert.Equal(new byte[] { 5, 0, 0, 0 }, all.Take(4));
 		received.Enlarge(all, 3);
 		received.Enlarge(all.Skip(3).ToArray(), all.Length - 3);
 		BufferReader reader = new BufferReader(received.DataBuffer, received.Length);

@@ -27,12 +27,12 @@ namespace FastBuf
 			return data[Position++];
 		}
 
-		public short ReadInt16() { return (short)ReadUInt64(2); }
-		public ushort ReadUInt16() { return (ushort)ReadUInt64(2); }
-		public int ReadInt32() { return (int)ReadUInt64(4); }
-		public uint ReadUInt32() { return (uint)ReadUInt64(4); }
-		public long ReadInt64() { return (long)ReadUInt64(8); }
-		public ulong ReadUInt64() { return ReadUInt64(8); }
+		public short ReadInt16() { return (short)ReadLittleEndian(2); }
+		public ushort ReadUInt16() { return (ushort)ReadLittleEndian(2); }
+		public int ReadInt32() { return (int)ReadLittleEndian(4); }
+		public uint ReadUInt32() { return (uint)ReadLittleEndian(4); }
+		public long ReadInt64() { return (long)ReadLittleEndian(8); }
+		public ulong ReadUInt64() { return ReadLittleEndian(8); }
 
 		public float ReadFloat()
 		{
@@ -53,7 +53,7 @@ namespace FastBuf
 			return value;
 		}
 
-		private ulong ReadUInt64(int width)
+		private ulong ReadLittleEndian(int width)
 		{
 			Require(width);
 			ulong value = 0;

@@ -18,12 +18,12 @@ namespace FastBuf
 			DataBuffer[Length++] = value;
 		}
 
-		public void WriteInt16(short value) { WriteUInt64((ushort)value, 2); }
-		public void WriteUInt16(ushort value) { WriteUInt64(value, 2); }
-		public void WriteInt32(int value) { WriteUInt64((uint)value, 4); }
-		public void WriteUInt32(uint value) { WriteUInt64(value, 4); }
-		public void WriteInt64(long value) { WriteUInt64((ulong)value, 8); }
-		public void WriteUInt64(ulong value) { WriteUInt64(value, 8); }
+		public void WriteInt16(short value) { WriteLittleEndian((ushort)value, 2); }
+		public void WriteUInt16(ushort value) { WriteLittleEndian(value, 2); }
+		public void WriteInt32(int value) { WriteLittleEndian((uint)value, 4); }
+		public void WriteUInt32(uint value) { WriteLittleEndian(value, 4); }
+		public void WriteInt64(long value) { WriteLittleEndian((ulong)value, 8); }
+		public void WriteUInt64(ulong value) { WriteLittleEndian(value, 8); }
 
 		public void WriteFloat(float value)
 		{
@@ -47,7 +47,7 @@ namespace FastBuf
 			Length += bytes.Length;
 		}
 
-		private void WriteUInt64(ulong value, int width)
+		private void WriteLittleEndian(ulong value, int width)
 		{
 			Reserve(width);
 			for (int i = 0; i < width; i++)

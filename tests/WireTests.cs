@@ -120,6 +120,14 @@ public class WireTests
 	}
 
 	[Fact]
+	public void ScalingTriplesEveryDefenceAndDoublesTheRecoveries()
+	{
+		CombatDetailActor actor = new CombatDetailActor { attack = 10, hpRecover = 10, dazeDefence = 10, sleepDefence = 10 };
+		actor.Deserialize();
+		Assert.Equal(new[] { 30, 20, 30, 30 }, new[] { actor.attack, actor.hpRecover, actor.dazeDefence, actor.sleepDefence });
+	}
+
+	[Fact]
 	public void EveryReplyCodeCarriesItsEventName()
 	{
 		PlayMakerNetWork_Event login = typeof(OpcodeType).GetField("S2C_LOGIN").GetCustomAttributes(typeof(PlayMakerNetWork_Event), false)[0] as PlayMakerNetWork_Event;

@@ -256,7 +256,7 @@ namespace FastBuf
 
 
             dazeDefence*=3;
-            sleepDefence+=3;
+            sleepDefence*=3;
         }
     }
 }

@@ -46,9 +46,9 @@ namespace FastBuf
 		{
 			sessionInfo.Deserialize(buffer);
 			platform = (PlatformType)buffer.ReadInt32();
-			channel_id = (int)buffer.ReadInt32();
+			channel_id = buffer.ReadInt32();
 			product_id = (string)buffer.ReadString();
-			buyCount = (int)buffer.ReadInt32();
+			buyCount = buffer.ReadInt32();
 			order_id = (string)buffer.ReadString();
 			pay_token = (string)buffer.ReadString();
 			device_id = (string)buffer.ReadString();
@@ -94,10 +94,10 @@ namespace FastBuf
 			sessionInfo.Deserialize(buffer);
 			platform = (PlatformType)buffer.ReadInt32();
 			goodsId = (string)buffer.ReadString();
-			buyCount = (int)buffer.ReadInt32();
-			ChannelID = (int)buffer.ReadInt32();
+			buyCount = buffer.ReadInt32();
+			ChannelID = buffer.ReadInt32();
 			DeviceID = (string)buffer.ReadString();
-			orderKey = (int)buffer.ReadInt32();
+			orderKey = buffer.ReadInt32();
 		}
 		public void SetSessionInfo(Session session)
 		{
@@ -129,7 +129,7 @@ namespace FastBuf
 			sessionInfo.Deserialize(buffer);
 			platform = (PlatformType)buffer.ReadInt32();
 			orderId = (string)buffer.ReadString();
-			addPoints = (int)buffer.ReadInt32();
+			addPoints = buffer.ReadInt32();
 		}
 		public void SetSessionInfo(Session session)
 		{
@@ -155,7 +155,7 @@ namespace FastBuf
 		{
 			sessionInfo.Deserialize(buffer);
 			use_ticket = (bool)buffer.ReadBool();
-			battle_mode = (int)buffer.ReadInt32();
+			battle_mode = buffer.ReadInt32();
 		}
 		public void SetSessionInfo(Session session)
 		{
@@ -178,7 +178,7 @@ namespace FastBuf
 		public void Deserialize(BufferReader buffer)
 		{
 			sessionInfo.Deserialize(buffer);
-			guildDupId = (int)buffer.ReadInt32();
+			guildDupId = buffer.ReadInt32();
 		}
 		public void SetSessionInfo(Session session)
 		{
@@ -263,8 +263,8 @@ namespace FastBuf
 		public void Deserialize(BufferReader buffer)
 		{
 			sessionInfo.Deserialize(buffer);
-			longitude = (int)buffer.ReadInt32();
-			latitude = (int)buffer.ReadInt32();
+			longitude = buffer.ReadInt32();
+			latitude = buffer.ReadInt32();
 		}
 		public void SetSessionInfo(Session session)
 		{
@@ -400,10 +400,10 @@ namespace FastBuf
 			type = (ActionSeqType)buffer.ReadInt32();
 			// A negative count read here makes the loop run zero times. The Int32 entries that
 			// follow are then left unread.
-			int _Length = (int)buffer.ReadInt16();
+			int _Length = buffer.ReadInt16();
 			for (int i = (int)0; i < _Length; i++)
 			{
-				int _Instance = (int)buffer.ReadInt32();
+				int _Instance = buffer.ReadInt32();
 				// Entries are appended to whatever seqList already holds. Deserializing into a
 				// reused instance therefore keeps the earlier entries ahead of the new ones.
 				seqList.Add(_Instance);

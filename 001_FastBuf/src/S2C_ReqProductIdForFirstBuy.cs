@@ -35,7 +35,7 @@ namespace FastBuf
 		public void Deserialize(BufferReader buffer)
 		{
 			result = (OpResult)buffer.ReadInt32();
-			int productIdlist_count = (int)buffer.ReadInt16();
+			int productIdlist_count = buffer.ReadInt16();
 
 			for(int index = 0; index < productIdlist_count; ++index)
 			{

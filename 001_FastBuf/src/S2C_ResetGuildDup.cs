@@ -43,7 +43,7 @@ namespace FastBuf
 		public void Deserialize(BufferReader buffer)
 		{
 			result = (OpResult)buffer.ReadInt32();
-			int guildDupStatusInfo_count = (int)buffer.ReadInt16();
+			int guildDupStatusInfo_count = buffer.ReadInt16();
 
 			for(int index = 0; index < guildDupStatusInfo_count; ++index)
 			{
@@ -55,7 +55,7 @@ namespace FastBuf
 			guildDupEnergy = buffer.ReadInt32();
 			// This second count sits right after the status entries, so it is only reached once
 			// every status record has been read.
-			int curDupTrenchInfo_count = (int)buffer.ReadInt16();
+			int curDupTrenchInfo_count = buffer.ReadInt16();
 
 			for(int index = 0; index < curDupTrenchInfo_count; ++index)
 			{

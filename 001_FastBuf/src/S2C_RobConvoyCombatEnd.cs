@@ -51,7 +51,7 @@ namespace FastBuf
 			incStone = buffer.ReadUInt32();
 			currStone = buffer.ReadInt32();
 			// Up to 10 weapon materials follow. A count of 0 leaves weaponMaterial empty.
-			int weaponMaterial_count = (int)buffer.ReadInt16();
+			int weaponMaterial_count = buffer.ReadInt16();
 
 			for(int index = 0; index < weaponMaterial_count; ++index)
 			{

@@ -32,7 +32,7 @@ namespace FastBuf
 		{
 			result = (OpResult)buffer.ReadInt32();
 			// A zero or negative count makes the loop run no times.
-			int userList_count = (int)buffer.ReadInt16();
+			int userList_count = buffer.ReadInt16();
 
 			for(int index = 0; index < userList_count; ++index)
 			{

@@ -31,7 +31,7 @@ namespace FastBuf
 		{
 			result = (OpResult)buffer.ReadInt32();
 			// Entries are appended to userList, so deserialize into a new instance.
-			int userList_count = (int)buffer.ReadInt16();
+			int userList_count = buffer.ReadInt16();
 
 			for(int index = 0; index < userList_count; ++index)
 			{

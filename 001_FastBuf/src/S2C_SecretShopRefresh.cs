@@ -41,7 +41,7 @@ namespace FastBuf
 			currencyInfo.Deserialize(buffer);
 			// Example: a count of 5 means five ShopItem records sit between currencyInfo and
 			// ticket.
-			int itemList_count = (int)buffer.ReadInt16();
+			int itemList_count = buffer.ReadInt16();
 
 			for(int index = 0; index < itemList_count; ++index)
 			{

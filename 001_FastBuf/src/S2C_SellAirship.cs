@@ -34,7 +34,7 @@ namespace FastBuf
 		{
 			result = (OpResult)buffer.ReadInt32();
 			// Up to 10 Airship records follow. The count is read as Int16 and widened to int.
-			int airships_count = (int)buffer.ReadInt16();
+			int airships_count = buffer.ReadInt16();
 
 			for(int index = 0; index < airships_count; ++index)
 			{

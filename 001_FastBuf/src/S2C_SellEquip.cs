@@ -35,7 +35,7 @@ namespace FastBuf
 			result = (OpResult)buffer.ReadInt32();
 			gold = buffer.ReadInt32();
 			// Example: two ids are read as an Int16 count of 2 followed by two Int64 values.
-			int equip_id_list_count = (int)buffer.ReadInt16();
+			int equip_id_list_count = buffer.ReadInt16();
 
 			for(int index = 0; index < equip_id_list_count; ++index)
 			{

@@ -49,7 +49,7 @@ namespace FastBuf
 		{
 			result = (OpResult)buffer.ReadInt32();
 			gold = buffer.ReadInt32();
-			int items_count = (int)buffer.ReadInt16();
+			int items_count = buffer.ReadInt16();
 
 			for(int index = 0; index < items_count; ++index)
 			{

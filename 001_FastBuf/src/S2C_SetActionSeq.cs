@@ -35,7 +35,7 @@ namespace FastBuf
 			type = (ActionSeqType)buffer.ReadInt32();
 			// Example: a sequence of 3 entries is an Int16 count of 3 followed by three Int32
 			// values.
-			int seqList_count = (int)buffer.ReadInt16();
+			int seqList_count = buffer.ReadInt16();
 
 			for(int index = 0; index < seqList_count; ++index)
 			{

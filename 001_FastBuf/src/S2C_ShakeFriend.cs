@@ -32,7 +32,7 @@ namespace FastBuf
 		{
 			result = (OpResult)buffer.ReadInt32();
 			// Entries are appended to rndUserList, so read into a fresh instance.
-			int rndUserList_count = (int)buffer.ReadInt16();
+			int rndUserList_count = buffer.ReadInt16();
 
 			for(int index = 0; index < rndUserList_count; ++index)
 			{

@@ -55,7 +55,7 @@ namespace FastBuf
 			nextTenGainGold = buffer.ReadInt32();
 			nextTenCastStone = buffer.ReadInt32();
 			// Example: a count of 10 is followed by ten GoldTreeShakeRes records.
-			int shakeRes_count = (int)buffer.ReadInt16();
+			int shakeRes_count = buffer.ReadInt16();
 
 			for(int index = 0; index < shakeRes_count; ++index)
 			{

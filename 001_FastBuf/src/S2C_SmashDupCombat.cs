@@ -58,7 +58,7 @@ namespace FastBuf
 		{
 			result = (OpResult)buffer.ReadInt32();
 			dupData.Deserialize(buffer);
-			int reward_count = (int)buffer.ReadInt16();
+			int reward_count = buffer.ReadInt16();
 
 			for(int index = 0; index < reward_count; ++index)
 			{
@@ -72,7 +72,7 @@ namespace FastBuf
 			phyForce = buffer.ReadInt32();
 			// Example: 2 rewards and 0 dup entries give count 2, two records, level, exp,
 			// phyForce, count 0, then the badge fields.
-			int dupInfo_count = (int)buffer.ReadInt16();
+			int dupInfo_count = buffer.ReadInt16();
 
 			for(int index = 0; index < dupInfo_count; ++index)
 			{

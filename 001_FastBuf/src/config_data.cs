@@ -105,7 +105,7 @@ namespace FastBuf
             // The Int16 count is widened to int. A negative count makes the loop run zero times.
             // Cards are appended, so this expects a freshly constructed instance; reading into a
             // used one keeps the cards already in the list.
-            int cardListsize = (int)buffer.ReadInt16();
+            int cardListsize = buffer.ReadInt16();
             for (int i_int = 0; i_int < cardListsize; ++i_int)
             {
                 CardInfo v = new CardInfo();
@@ -174,7 +174,7 @@ namespace FastBuf
             teamPower = buffer.ReadInt32();
             convoyTime = buffer.ReadInt32();
             // Appends like the other list readers, so a reused instance accumulates cards.
-            int cardListsize = (int)buffer.ReadInt16();
+            int cardListsize = buffer.ReadInt16();
             for (int i_int = 0; i_int < cardListsize; ++i_int)
             {
                 CardInfo v = new CardInfo();
@@ -322,14 +322,14 @@ namespace FastBuf
             protectEndTime = buffer.ReadInt32();
             refreshFlagTimes = buffer.ReadInt32();
             // Both lists append, so this expects a new ConvoyInfo.
-            int cardssize = (int)buffer.ReadInt16();
+            int cardssize = buffer.ReadInt16();
             for (int i_int = 0; i_int < cardssize; ++i_int)
             {
                 Int64 v;
                 v = buffer.ReadInt64();
                 cards.Add(v);
             }
-            int refreshFlagAmendRatessize = (int)buffer.ReadInt16();
+            int refreshFlagAmendRatessize = buffer.ReadInt16();
             for (int i_int = 0; i_int < refreshFlagAmendRatessize; ++i_int)
             {
                 Int32 v;
@@ -539,7 +539,7 @@ namespace FastBuf
             convoyIndex = buffer.ReadInt32();
             beginTime = buffer.ReadInt32();
             flagId = buffer.ReadInt32();
-            int defenseInfosize = (int)buffer.ReadInt16();
+            int defenseInfosize = buffer.ReadInt16();
             for (int i_int = 0; i_int < defenseInfosize; ++i_int)
             {
                 ConvoyRobTargetDefenseInfo v = new ConvoyRobTargetDefenseInfo();
@@ -601,7 +601,7 @@ namespace FastBuf
         {
             beat = buffer.ReadBool();
             teamPower = buffer.ReadUInt32();
-            int cardInfosize = (int)buffer.ReadInt16();
+            int cardInfosize = buffer.ReadInt16();
             for (int i_int = 0; i_int < cardInfosize; ++i_int)
             {
                 CardInfo v = new CardInfo();
@@ -609,7 +609,7 @@ namespace FastBuf
                 cardInfo.Add(v);
             }
             // Appends like cardInfo, so both lists grow if the instance is reused.
-            int cardChangeInfosize = (int)buffer.ReadInt16();
+            int cardChangeInfosize = buffer.ReadInt16();
             for (int i_int = 0; i_int < cardChangeInfosize; ++i_int)
             {
                 CardChangeInfo v = new CardChangeInfo();

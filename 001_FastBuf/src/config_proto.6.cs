@@ -132,7 +132,7 @@ public void Deserialize(BufferReader buffer)
 {
 // The count is read as a signed 16-bit value, so a negative count makes the loop run zero times
 // and leaves the list as it was; items are appended, not replacing any already held.
-int goodsLength = (int)buffer.ReadInt16();
+int goodsLength = buffer.ReadInt16();
 for (int i = 0; i < goodsLength; i++)
 {
 Goods goods_ = new Goods();

@@ -300,7 +300,7 @@ namespace FastBuf {
 			{
 				// The count is read as a signed Int16, matching the writer's cast. The loop runs
 				// zero times for a count of zero or below.
-				int count1 = (int)buffer.ReadInt16();
+				int count1 = buffer.ReadInt16();
 				for (int i = 0; i < count1; i++) {
 					MonsterDrop obj1 = new MonsterDrop();
 					obj1.Deserialize(buffer);
@@ -308,7 +308,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count2 = (int)buffer.ReadInt16();
+				int count2 = buffer.ReadInt16();
 				for (int i = 0; i < count2; i++) {
 					NewCard obj2 = new NewCard();
 					obj2.Deserialize(buffer);
@@ -316,7 +316,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count3 = (int)buffer.ReadInt16();
+				int count3 = buffer.ReadInt16();
 				for (int i = 0; i < count3; i++) {
 					Equip obj3 = new Equip();
 					obj3.Deserialize(buffer);
@@ -324,7 +324,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count4 = (int)buffer.ReadInt16();
+				int count4 = buffer.ReadInt16();
 				for (int i = 0; i < count4; i++) {
 					Gem obj4 = new Gem();
 					obj4.Deserialize(buffer);
@@ -345,7 +345,7 @@ namespace FastBuf {
 			stone = buffer.ReadUInt32();
 			badge = buffer.ReadUInt32();
 			{
-				int count5 = (int)buffer.ReadInt16();
+				int count5 = buffer.ReadInt16();
 				for (int i = 0; i < count5; i++) {
 					EnchantMaterial obj5 = new EnchantMaterial();
 					obj5.Deserialize(buffer);
@@ -353,7 +353,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count6 = (int)buffer.ReadInt16();
+				int count6 = buffer.ReadInt16();
 				for (int i = 0; i < count6; i++) {
 					System.Int32 obj6  = buffer.ReadInt32();
 					this.dropScrollList.Add(obj6);
@@ -361,7 +361,7 @@ namespace FastBuf {
 			}
 			phyforce = buffer.ReadUInt32();
 			{
-				int count7 = (int)buffer.ReadInt16();
+				int count7 = buffer.ReadInt16();
 				for (int i = 0; i < count7; i++) {
 					Present obj7 = new Present();
 					obj7.Deserialize(buffer);
@@ -369,7 +369,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count8 = (int)buffer.ReadInt16();
+				int count8 = buffer.ReadInt16();
 				for (int i = 0; i < count8; i++) {
 					AirshipComponent obj8 = new AirshipComponent();
 					obj8.Deserialize(buffer);
@@ -378,7 +378,7 @@ namespace FastBuf {
 			}
 			eq = buffer.ReadUInt32();
 			{
-				int count9 = (int)buffer.ReadInt16();
+				int count9 = buffer.ReadInt16();
 				for (int i = 0; i < count9; i++) {
 					DiscoveryCard obj9 = new DiscoveryCard();
 					obj9.Deserialize(buffer);
@@ -386,7 +386,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count10 = (int)buffer.ReadInt16();
+				int count10 = buffer.ReadInt16();
 				for (int i = 0; i < count10; i++) {
 					Item obj10 = new Item();
 					obj10.Deserialize(buffer);
@@ -494,7 +494,7 @@ namespace FastBuf {
 			battle_time = buffer.ReadInt32();
 			total_pause_time = buffer.ReadInt32();
 			{
-				int count1 = (int)buffer.ReadInt16();
+				int count1 = buffer.ReadInt16();
 				for (int i = 0; i < count1; i++) {
 					CastSkillData obj1 = new CastSkillData();
 					obj1.Deserialize(buffer);
@@ -502,7 +502,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count2 = (int)buffer.ReadInt16();
+				int count2 = buffer.ReadInt16();
 				for (int i = 0; i < count2; i++) {
 					BuffData obj2 = new BuffData();
 					obj2.Deserialize(buffer);
@@ -510,7 +510,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count3 = (int)buffer.ReadInt16();
+				int count3 = buffer.ReadInt16();
 				for (int i = 0; i < count3; i++) {
 					EnergyData obj3 = new EnergyData();
 					obj3.Deserialize(buffer);
@@ -518,7 +518,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count4 = (int)buffer.ReadInt16();
+				int count4 = buffer.ReadInt16();
 				for (int i = 0; i < count4; i++) {
 					FighterData obj4 = new FighterData();
 					obj4.Deserialize(buffer);
@@ -526,7 +526,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count5 = (int)buffer.ReadInt16();
+				int count5 = buffer.ReadInt16();
 				for (int i = 0; i < count5; i++) {
 					MainSkillData obj5 = new MainSkillData();
 					obj5.Deserialize(buffer);
@@ -534,7 +534,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count6 = (int)buffer.ReadInt16();
+				int count6 = buffer.ReadInt16();
 				for (int i = 0; i < count6; i++) {
 					HPChangeData obj6 = new HPChangeData();
 					obj6.Deserialize(buffer);
@@ -542,7 +542,7 @@ namespace FastBuf {
 				}
 			}
 			{
-				int count7 = (int)buffer.ReadInt16();
+				int count7 = buffer.ReadInt16();
 				for (int i = 0; i < count7; i++) {
 					FighterDeadData obj7 = new FighterDeadData();
 					obj7.Deserialize(buffer);
@@ -588,7 +588,7 @@ namespace FastBuf {
 			summon_config_version = buffer.ReadInt32();
 			seed = buffer.ReadUInt32();
 			{
-				int count1 = (int)buffer.ReadInt16();
+				int count1 = buffer.ReadInt16();
 				for (int i = 0; i < count1; i++) {
 					BattleSecurityData obj1 = new BattleSecurityData();
 					obj1.Deserialize(buffer);

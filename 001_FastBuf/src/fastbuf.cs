@@ -109,7 +109,7 @@ namespace FastBuf
 			sessionInfo.Deserialize(buffer);
 			equip_id = buffer.ReadInt64();
 			// A count of 0 reads no items and leaves the list as it is.
-			int _len_inlayInfo = (int) buffer.ReadInt16();
+			int _len_inlayInfo = buffer.ReadInt16();
 			for (int i = 0; i < _len_inlayInfo; ++i)
 			{
 				InlayGemInfo _item_inlayInfo = new InlayGemInfo();
@@ -223,7 +223,7 @@ namespace FastBuf
 		{
 			sessionInfo.Deserialize(buffer);
 
-			int _len_cardPosList = (int) buffer.ReadInt16();
+			int _len_cardPosList = buffer.ReadInt16();
 			for (int i = 0; i < _len_cardPosList; ++i)
 			{
 				long _item_cardPosList = buffer.ReadInt64();

@@ -65,7 +65,7 @@ namespace FastBuf
 			this.user_id = buffer.ReadInt64();
 			this.isServer = buffer.ReadBool();
 			// A negative or zero length makes the loop run zero times, leaving the list as it was.
-			int convoyInfosLength = (int)buffer.ReadInt16();
+			int convoyInfosLength = buffer.ReadInt16();
 			for (int i = 0; i < convoyInfosLength; i++)
 			{
 				CrossConvoyInfo item = new CrossConvoyInfo();
@@ -229,7 +229,7 @@ namespace FastBuf
 			this.wine = buffer.ReadInt32();
 			this.refresh_time = buffer.ReadInt32();
 			this.free_refresh_times = buffer.ReadInt32();
-			int dataLength = (int)buffer.ReadInt16();
+			int dataLength = buffer.ReadInt16();
 			for (int i = 0; i < dataLength; i++)
 			{
 				Mercenary item = new Mercenary();
@@ -560,7 +560,7 @@ namespace FastBuf
 		public void Deserialize(BufferReader buffer)
 		{
 			this.entry = buffer.ReadInt16();
-			int countListLength = (int)buffer.ReadInt16();
+			int countListLength = buffer.ReadInt16();
 			for (int i = 0; i < countListLength; i++)
 			{
 				int item = buffer.ReadInt32();
@@ -902,7 +902,7 @@ namespace FastBuf
 			this.headEntry = buffer.ReadInt32();
 			this.level = buffer.ReadInt32();
 			this.guildname = buffer.ReadString();
-			int cardinfoLength = (int)buffer.ReadInt16();
+			int cardinfoLength = buffer.ReadInt16();
 			for (int i = 0; i < cardinfoLength; i++)
 			{
 				RandListCardInfo item = new RandListCardInfo();
@@ -1344,7 +1344,7 @@ namespace FastBuf
 		public void Deserialize(BufferReader buffer)
 		{
 			this.result = (OpResult)buffer.ReadInt32();
-			int friendListLength = (int)buffer.ReadInt16();
+			int friendListLength = buffer.ReadInt16();
 			for (int i = 0; i < friendListLength; i++)
 			{
 				QQFriendUser_Fresh item = new QQFriendUser_Fresh();
@@ -1391,7 +1391,7 @@ namespace FastBuf
 		public void Deserialize(BufferReader buffer)
 		{
 			this.result = (OpResult)buffer.ReadInt32();
-			int friendListLength = (int)buffer.ReadInt16();
+			int friendListLength = buffer.ReadInt16();
 			for (int i = 0; i < friendListLength; i++)
 			{
 				Friend item = new Friend();

@@ -144,6 +144,13 @@ public class WireTests
 		}
 	}
 
+	[Fact]
+	public void EveryMailWordIdIsItsOwn()
+	{
+		List<string> words = Enum.GetNames(typeof(ConstantDefine)).Where(name => name.StartsWith("WORD_ID")).ToList();
+		Assert.Equal(words.Count, words.Select(name => (int)Enum.Parse(typeof(ConstantDefine), name)).Distinct().Count());
+	}
+
 	private static byte[] Bytes(BufferWriter writer)
 	{
 		return writer.DataBuffer.Take(writer.Length).ToArray();

@@ -388,12 +388,7 @@ namespace FastBuf
 		WORD_ID_ARENALDDER_ORDER_AWARD = 8,
 		WORD_ID_GUILD_BATTLE_WIN_MAIL = 29,
 		WORD_ID_GUILD_BATTLE_LOSE_MAIL = 30,
-		/// <summary>
-		/// WORD_ID_BIND_PLATFORM_REWARD shares 29 with WORD_ID_GUILD_BATTLE_WIN_MAIL, so a switch
-		/// on these two members gets a duplicate case label and Enum.GetName may return either
-		/// name.
-		/// </summary>
-		WORD_ID_BIND_PLATFORM_REWARD = 29,
+		WORD_ID_BIND_PLATFORM_REWARD = 31,
 		WORD_IDGUILD_DUPLICATE_MANUAL_DISTRIBUTE = 20,
 		WORD_IDGUILD_DUPLICATE_AUTO_DISTRIBUTE = 19,
 		WORD_ID_GIVE_LOST_STONE = 18,
